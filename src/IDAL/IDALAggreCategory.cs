@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+using Fas.Model;
+
+namespace Fas.IDAL;
+
+public interface IDALAggreCategory
+{
+    IList<AggreCategory> GetRootCate();
+    IList<AggreCategory> SelectSubBooType(int parentId);
+}

@@ -1,0 +1,8 @@
+using Fas.Model;
+
+namespace Fas.IDAL;
+
+public interface IDALMainPost
+{
+    MainPost GetById(int mainPostId);
+}
