@@ -47,7 +47,7 @@ namespace Fas.BLL
         public IList<PostDetail> GetWeekTenHotPost()
         {
             int dummy;
-            return dalPost.GetPostByReplyCount(0, 10, 30, out dummy);
+            return dalPost.GetPostByReplyCount(0, 10, 70, out dummy);
         }
 
         public IList<PostDetail> GetWeekTenHotPost(int nStart, int nCount, int dayCount, out int nTotal)

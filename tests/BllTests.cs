@@ -37,6 +37,7 @@ public class BllTests
         Assert.Equal(new[] { "Tips", "Hello", "New" }, posts.GetTodayTenHotPost().Select(p => p.Title));
         Assert.Equal("Old", posts.GetWeekTenHotPost(0, 1, 0, out int total).Single().Title);
         Assert.Equal(4, total);
+        Assert.Equal("Old", posts.GetWeekTenHotPost()[0].Title);
     }
 
     [Fact]

@@ -7,7 +7,6 @@ namespace Fas.SQLiteDAL;
 
 public static class SQLiteHelper
 {
-    // The database the data access classes open; set it before the first call.
     public static string ConnectionString = "Data Source=Fas.db";
 
     public static IList<T> Query<T>(string sql, object param)
